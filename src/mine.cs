@@ -1,0 +1,142 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace WindowsApplication1
+{
+    public partial class Form1
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Button1_Click(System.Object sender, System.EventArgs e)
+        {
+            FindOut();
+        }
+
+        // Find out if the squares of the two right angle sides add up to the square of the hypotenuse.
+        private void FindOut()
+        {
+            int value0 = Conversions.ToInteger(TextBox3.Text);
+            int value1 = Conversions.ToInteger(TextBox1.Text);
+            int value2 = Conversions.ToInteger(TextBox2.Text);
+            if (value0 < value1)
+            {
+                MessageBox.Show("Please put the largest number in the last text box.");
+            }
+            else if (value0 < value2)
+            {
+                MessageBox.Show("Please put the largest number in the last text box.");
+            }
+            else if (Math.Pow(value0, 2.0) == Math.Pow(value1, 2.0) + Math.Pow(value2, 2.0))
+            {
+                MessageBox.Show("This is a right triangle.");
+            }
+            else
+            {
+                MessageBox.Show("This is not a right triangle.");
+            }
+        }
+
+        // Reset the text boxes.
+        private void Reset()
+        {
+            TextBox1.Text = "";
+            TextBox2.Text = "";
+            TextBox3.Text = "";
+        }
+
+        // Find the length of the hypotenuse from the two right angle sides.
+        private void MissingLength()
+        {
+            int CatheterA = Conversions.ToInteger(TextBox4.Text);
+            int CatheterB = Conversions.ToInteger(TextBox5.Text);
+            int IA = Convert.ToInt32(Math.Round(Math.Pow(CatheterA, 2.0) + Math.Pow(CatheterB, 2.0)));
+            int Hypotenuse = Convert.ToInt32(Math.Round(Math.Pow(IA, 0.5)));
+            MessageBox.Show(Conversions.ToString(Hypotenuse));
+        }
+
+        private void Button3_Click(System.Object sender, System.EventArgs e)
+        {
+            MissingLength();
+        }
+
+        // Show information about the program.
+        private void About()
+        {
+            MessageBox.Show("Built by Jordan Keller (2010), Laws by Phythagorus (sometime before 2010)");
+        }
+
+        private void Button5_Click(System.Object sender, System.EventArgs e)
+        {
+            About();
+        }
+
+        private void Button4_Click(System.Object sender, System.EventArgs e)
+        {
+            About();
+        }
+
+        //reset the text fields
+        private void Reset2()
+        {
+            TextBox4.Text = "";
+            TextBox5.Text = "";
+        }
+
+        private void Button6_Click(System.Object sender, System.EventArgs e)
+        {
+            Reset2();
+        }
+
+        private void Button2_Click(System.Object sender, System.EventArgs e)
+        {
+            Reset();
+        }
+    }
+}
+
+
+namespace WindowsApplication1.My.Resources
+{
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0"), global::System.Diagnostics.DebuggerNonUserCodeAttribute(), global::Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute(), global::Microsoft.VisualBasic.HideModuleName()]
+	internal sealed class Resources
+	{
+
+		private static global::System.Resources.ResourceManager resourceMan;
+
+		private static global::System.Globalization.CultureInfo resourceCulture;
+
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Resources.ResourceManager ResourceManager
+		{
+			get
+			{
+				if ((object.ReferenceEquals(resourceMan, null)))
+				{
+					global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
+					resourceMan = temp;
+				}
+				return resourceMan;
+			}
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Globalization.CultureInfo Culture
+		{
+			get
+			{
+				return resourceCulture;
+			}
+			set
+			{
+				resourceCulture = value;
+			}
+		}
+	}
+}
