@@ -16,7 +16,14 @@ namespace WindowsApplication1
 
         private void Button1_Click(System.Object sender, System.EventArgs e)
         {
-            FindOut();
+            try
+            {
+                FindOut();
+            }
+            catch (InvalidCastException)
+            {
+                MessageBox.Show("Please put a number in each text box.");
+            }
         }
 
         // Find out if the squares of the two right angle sides add up to the square of the hypotenuse.
@@ -56,14 +63,21 @@ namespace WindowsApplication1
         {
             int CatheterA = Conversions.ToInteger(TextBox4.Text);
             int CatheterB = Conversions.ToInteger(TextBox5.Text);
-            int IA = Convert.ToInt32(Math.Round(Math.Pow(CatheterA, 2.0) + Math.Pow(CatheterB, 2.0)));
+            long IA = Convert.ToInt64(Math.Round(Math.Pow(CatheterA, 2.0) + Math.Pow(CatheterB, 2.0)));
             int Hypotenuse = Convert.ToInt32(Math.Round(Math.Pow(IA, 0.5)));
             MessageBox.Show(Conversions.ToString(Hypotenuse));
         }
 
         private void Button3_Click(System.Object sender, System.EventArgs e)
         {
-            MissingLength();
+            try
+            {
+                MissingLength();
+            }
+            catch (InvalidCastException)
+            {
+                MessageBox.Show("Please put a number in each text box.");
+            }
         }
 
         // Show information about the program.

@@ -11,18 +11,19 @@ namespace WindowsApplication1.Tests
         static string ClickAndReadMessage(Button button)
         {
             string text = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
+            using (var timer = new Timer { Interval = 50 })
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1)).ToList())
+                timer.Tick += (sender, e) =>
                 {
-                    text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                    box.Close();
-                }
-            };
-            timer.Start();
-            button.PerformClick();
-            timer.Dispose();
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1)).ToList())
+                    {
+                        text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                button.PerformClick();
+            }
             return text;
         }
 
@@ -38,6 +39,7 @@ namespace WindowsApplication1.Tests
         [InlineData("2", "3", "4", "This is not a right triangle.")]
         [InlineData("5", "3", "4", "Please put the largest number in the last text box.")]
         [InlineData("3", "5", "4", "Please put the largest number in the last text box.")]
+        [InlineData("", "4", "5", "Please put a number in each text box.")]
         public void FindOutTellsIfTheTriangleIsRightAngled(string side1, string side2, string hypotenuse, string expected)
         {
             using (var form = ShowForm())
@@ -60,15 +62,18 @@ namespace WindowsApplication1.Tests
             }
         }
 
-        [Fact]
-        public void CalculateShowsTheRoundedHypotenuse()
+        [Theory]
+        [InlineData("2", "3", "4")]
+        [InlineData("50000", "50000", "70711")]
+        [InlineData("two", "3", "Please put a number in each text box.")]
+        public void CalculateShowsTheRoundedHypotenuse(string side1, string side2, string expected)
         {
             using (var form = ShowForm())
             {
                 form.TabControl1.SelectedTab = form.TabPage2;
-                form.TextBox4.Text = "2";
-                form.TextBox5.Text = "3";
-                Assert.Equal("4", ClickAndReadMessage(form.Button3));
+                form.TextBox4.Text = side1;
+                form.TextBox5.Text = side2;
+                Assert.Equal(expected, ClickAndReadMessage(form.Button3));
             }
         }
 
