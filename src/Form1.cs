@@ -29,18 +29,18 @@ namespace WindowsApplication1
         // Find out if the squares of the two right angle sides add up to the square of the hypotenuse.
         private void FindOut()
         {
-            int value0 = Conversions.ToInteger(TextBox3.Text);
-            int value1 = Conversions.ToInteger(TextBox1.Text);
-            int value2 = Conversions.ToInteger(TextBox2.Text);
-            if (value0 < value1)
+            int Hypotenuse = Conversions.ToInteger(TextBox3.Text);
+            int SideA = Conversions.ToInteger(TextBox1.Text);
+            int SideB = Conversions.ToInteger(TextBox2.Text);
+            if (Hypotenuse < SideA)
             {
                 MessageBox.Show("Please put the largest number in the last text box.");
             }
-            else if (value0 < value2)
+            else if (Hypotenuse < SideB)
             {
                 MessageBox.Show("Please put the largest number in the last text box.");
             }
-            else if (Math.Pow(value0, 2.0) == Math.Pow(value1, 2.0) + Math.Pow(value2, 2.0))
+            else if (Math.Pow(Hypotenuse, 2.0) == Math.Pow(SideA, 2.0) + Math.Pow(SideB, 2.0))
             {
                 MessageBox.Show("This is a right triangle.");
             }
@@ -61,10 +61,10 @@ namespace WindowsApplication1
         // Find the length of the hypotenuse from the two right angle sides.
         private void MissingLength()
         {
-            int CatheterA = Conversions.ToInteger(TextBox4.Text);
-            int CatheterB = Conversions.ToInteger(TextBox5.Text);
-            long IA = Convert.ToInt64(Math.Round(Math.Pow(CatheterA, 2.0) + Math.Pow(CatheterB, 2.0)));
-            int Hypotenuse = Convert.ToInt32(Math.Round(Math.Pow(IA, 0.5)));
+            int SideA = Conversions.ToInteger(TextBox4.Text);
+            int SideB = Conversions.ToInteger(TextBox5.Text);
+            long SumOfSquares = Convert.ToInt64(Math.Round(Math.Pow(SideA, 2.0) + Math.Pow(SideB, 2.0)));
+            int Hypotenuse = Convert.ToInt32(Math.Round(Math.Pow(SumOfSquares, 0.5)));
             MessageBox.Show(Conversions.ToString(Hypotenuse));
         }
 
