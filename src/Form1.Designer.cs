@@ -115,7 +115,7 @@ namespace WindowsApplication1
             // 
             // Label8
             // 
-            Label8.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
+            Label8.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             Label8.AutoSize = true;
             Label8.Location = new System.Drawing.Point(178, 15);
             Label8.Name = "Label8";
@@ -134,7 +134,7 @@ namespace WindowsApplication1
             // 
             // Label5
             // 
-            Label5.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Label5.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Label5.Location = new System.Drawing.Point(8, 80);
             Label5.Name = "Label5";
             Label5.Size = new System.Drawing.Size(265, 28);
@@ -144,7 +144,7 @@ namespace WindowsApplication1
             // 
             // Button4
             // 
-            Button4.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Button4.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Button4.Location = new System.Drawing.Point(100, 205);
             Button4.Name = "Button4";
             Button4.Size = new System.Drawing.Size(75, 23);
@@ -155,7 +155,7 @@ namespace WindowsApplication1
             // 
             // Label2
             // 
-            Label2.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Label2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Label2.AutoSize = true;
             Label2.Location = new System.Drawing.Point(8, 135);
             Label2.Name = "Label2";
@@ -167,7 +167,7 @@ namespace WindowsApplication1
             // 
             // TextBox3
             // 
-            TextBox3.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+            TextBox3.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             TextBox3.Location = new System.Drawing.Point(75, 57);
             TextBox3.Name = "TextBox3";
             TextBox3.Size = new System.Drawing.Size(127, 20);
@@ -175,7 +175,7 @@ namespace WindowsApplication1
             // 
             // Button2
             // 
-            Button2.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left);
+            Button2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             Button2.Location = new System.Drawing.Point(8, 205);
             Button2.Name = "Button2";
             Button2.Size = new System.Drawing.Size(75, 23);
@@ -194,7 +194,7 @@ namespace WindowsApplication1
             // 
             // Button1
             // 
-            Button1.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right);
+            Button1.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             Button1.Location = new System.Drawing.Point(195, 205);
             Button1.Name = "Button1";
             Button1.Size = new System.Drawing.Size(75, 23);
@@ -205,7 +205,7 @@ namespace WindowsApplication1
             // 
             // TextBox2
             // 
-            TextBox2.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
+            TextBox2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             TextBox2.Location = new System.Drawing.Point(145, 31);
             TextBox2.Name = "TextBox2";
             TextBox2.Size = new System.Drawing.Size(127, 20);
@@ -238,7 +238,7 @@ namespace WindowsApplication1
             // 
             // Button3
             // 
-            Button3.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right);
+            Button3.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             Button3.Location = new System.Drawing.Point(195, 205);
             Button3.Name = "Button3";
             Button3.Size = new System.Drawing.Size(75, 23);
@@ -249,7 +249,7 @@ namespace WindowsApplication1
             // 
             // Label7
             // 
-            Label7.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Label7.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Label7.AutoSize = true;
             Label7.Location = new System.Drawing.Point(109, 98);
             Label7.Name = "Label7";
@@ -260,7 +260,7 @@ namespace WindowsApplication1
             // 
             // Label6
             // 
-            Label6.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Label6.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Label6.AutoSize = true;
             Label6.Location = new System.Drawing.Point(109, 21);
             Label6.Name = "Label6";
@@ -271,7 +271,7 @@ namespace WindowsApplication1
             // 
             // Button6
             // 
-            Button6.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Button6.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Button6.Location = new System.Drawing.Point(8, 205);
             Button6.Name = "Button6";
             Button6.Size = new System.Drawing.Size(75, 23);
@@ -282,7 +282,7 @@ namespace WindowsApplication1
             // 
             // Button5
             // 
-            Button5.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right);
+            Button5.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             Button5.Location = new System.Drawing.Point(100, 205);
             Button5.Name = "Button5";
             Button5.Size = new System.Drawing.Size(75, 23);
@@ -293,7 +293,7 @@ namespace WindowsApplication1
             // 
             // Label1
             // 
-            Label1.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Label1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Label1.AutoSize = true;
             Label1.Location = new System.Drawing.Point(8, 122);
             Label1.Name = "Label1";
@@ -305,7 +305,7 @@ namespace WindowsApplication1
             // 
             // TextBox5
             // 
-            TextBox5.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+            TextBox5.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             TextBox5.Location = new System.Drawing.Point(3, 95);
             TextBox5.Name = "TextBox5";
             TextBox5.Size = new System.Drawing.Size(100, 20);
@@ -314,7 +314,7 @@ namespace WindowsApplication1
             // 
             // TextBox4
             // 
-            TextBox4.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+            TextBox4.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             TextBox4.Location = new System.Drawing.Point(3, 18);
             TextBox4.Name = "TextBox4";
             TextBox4.Size = new System.Drawing.Size(100, 20);
