@@ -356,10 +356,9 @@ namespace WindowsApplication1
 
             set
             {
-                var withEventsField_Button2 = _Button2;
-                if (withEventsField_Button2 != null)
+                if (_Button2 != null)
                 {
-                    withEventsField_Button2.Click -= Button2_Click;
+                    _Button2.Click -= Button2_Click;
                 }
                 _Button2 = value;
                 if (_Button2 != null)
@@ -380,10 +379,9 @@ namespace WindowsApplication1
 
             set
             {
-                var withEventsField_Button1 = _Button1;
-                if (withEventsField_Button1 != null)
+                if (_Button1 != null)
                 {
-                    withEventsField_Button1.Click -= Button1_Click;
+                    _Button1.Click -= Button1_Click;
                 }
                 _Button1 = value;
                 if (_Button1 != null)
@@ -410,10 +408,9 @@ namespace WindowsApplication1
 
             set
             {
-                var withEventsField_Button3 = _Button3;
-                if (withEventsField_Button3 != null)
+                if (_Button3 != null)
                 {
-                    withEventsField_Button3.Click -= Button3_Click;
+                    _Button3.Click -= Button3_Click;
                 }
                 _Button3 = value;
                 if (_Button3 != null)
@@ -436,10 +433,9 @@ namespace WindowsApplication1
 
             set
             {
-                var withEventsField_Button4 = _Button4;
-                if (withEventsField_Button4 != null)
+                if (_Button4 != null)
                 {
-                    withEventsField_Button4.Click -= Button4_Click;
+                    _Button4.Click -= Button4_Click;
                 }
                 _Button4 = value;
                 if (_Button4 != null)
@@ -458,10 +454,9 @@ namespace WindowsApplication1
 
             set
             {
-                var withEventsField_Button5 = _Button5;
-                if (withEventsField_Button5 != null)
+                if (_Button5 != null)
                 {
-                    withEventsField_Button5.Click -= Button5_Click;
+                    _Button5.Click -= Button5_Click;
                 }
                 _Button5 = value;
                 if (_Button5 != null)
@@ -480,10 +475,9 @@ namespace WindowsApplication1
 
             set
             {
-                var withEventsField_Button6 = _Button6;
-                if (withEventsField_Button6 != null)
+                if (_Button6 != null)
                 {
-                    withEventsField_Button6.Click -= Button6_Click;
+                    _Button6.Click -= Button6_Click;
                 }
                 _Button6 = value;
                 if (_Button6 != null)
